@@ -1,0 +1,221 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using KQ6HighResArtPlayer.Properties;
+using Xunit;
+
+namespace KQ6HighResArtPlayer.Tests
+{
+    public class MainFrmTests
+    {
+        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        static MainFrm Open()
+        {
+            MainFrm form = new MainFrm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static Button Btn(MainFrm form, string name)
+        {
+            return (Button)form.Controls[name];
+        }
+
+        static int Index(MainFrm form)
+        {
+            List<Image> images = (List<Image>)typeof(MainFrm).GetField("imageLst", Hidden).GetValue(null);
+            return images.IndexOf(((PictureBox)form.Controls["picBox"]).Image);
+        }
+
+        static System.Windows.Forms.Timer SlideshowTimer(MainFrm form)
+        {
+            return (System.Windows.Forms.Timer)typeof(MainFrm).GetField("slideshowTimer", Hidden).GetValue(form);
+        }
+
+        // A LinkLabel has no PerformClick.
+        static void ClickLink(MainFrm form, string name)
+        {
+            LinkLabel link = (LinkLabel)form.Controls[name];
+            typeof(LinkLabel).GetMethod("OnLinkClicked", Hidden).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        static void PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        static void AssertButtons(MainFrm form, bool start, bool previous, bool play, bool last)
+        {
+            Assert.Equal(new[] { start, previous, play, last },
+                new[] { Btn(form, "startBtn").Enabled, Btn(form, "previousBtn").Enabled, Btn(form, "playBtn").Enabled, Btn(form, "lastBtn").Enabled });
+        }
+
+        // Answers the save dialog, which the click about to come shows modally: types fileName
+        // (when given) and clicks the dialog's button.
+        static void AnswerSaveDialog(string fileName, string button)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms)
+                {
+                    Button answer = Find<Button>(dialog, control => control.Text == button);
+                    if (dialog is MainFrm || answer == null)
+                    {
+                        continue;
+                    }
+                    timer.Stop();
+                    if (fileName != null)
+                    {
+                        // The file name box holds the name MainFrm suggests; the other box holds the filter.
+                        Find<ComboBox>(dialog, control => control.Text.StartsWith("Pic")).Text = fileName;
+                    }
+                    answer.PerformClick();
+                    break;
+                }
+            };
+            timer.Start();
+        }
+
+        static T Find<T>(Control parent, Func<Control, bool> match) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T && match(child))
+                {
+                    return (T)child;
+                }
+                T found = Find<T>(child, match);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void Browse()
+        {
+            using (MainFrm form = Open())
+            {
+                Assert.Equal(0, Index(form));
+                AssertButtons(form, false, false, true, true);
+
+                Btn(form, "nextBtn").PerformClick();
+                Assert.Equal(1, Index(form));
+                AssertButtons(form, true, true, true, true);
+
+                Btn(form, "previousBtn").PerformClick();
+                Assert.Equal(0, Index(form));
+                AssertButtons(form, false, false, true, true);
+                // The button is disabled there, so no click reaches the handler.
+                typeof(MainFrm).GetMethod("PreviousBtn_Click", Hidden).Invoke(form, new object[] { null, null });
+                Assert.Equal(0, Index(form));
+
+                Btn(form, "lastBtn").PerformClick();
+                Assert.Equal(96, Index(form));
+                AssertButtons(form, true, true, false, false);
+                Btn(form, "nextBtn").PerformClick();
+                Assert.Equal(96, Index(form));
+
+                Btn(form, "startBtn").PerformClick();
+                Assert.Equal(0, Index(form));
+                AssertButtons(form, false, false, true, true);
+            }
+        }
+
+        [Fact]
+        public void Slideshow()
+        {
+            using (MainFrm form = Open())
+            {
+                System.Windows.Forms.Timer timer = SlideshowTimer(form);
+                Button play = Btn(form, "playBtn");
+                TrackBar speed = (TrackBar)form.Controls["speedTrkBar"];
+
+                speed.Value = 2;
+                play.PerformClick();
+                Assert.Equal(600, timer.Interval);
+                Assert.True(timer.Enabled);
+                Assert.Equal(";", play.Text);
+                play.PerformClick();
+                Assert.False(timer.Enabled);
+                Assert.Equal("4", play.Text);
+
+                speed.Value = 0;
+                play.PerformClick();
+                Assert.Equal(150, timer.Interval);
+                PumpUntil(() => Index(form) == 1);
+                Assert.Equal(1, Index(form));
+                AssertButtons(form, true, true, true, true);
+
+                Btn(form, "nextBtn").PerformClick();
+                Assert.False(timer.Enabled);
+                Assert.Equal("4", play.Text);
+                Assert.Equal(2, Index(form));
+
+                while (Index(form) < 95)
+                {
+                    Btn(form, "nextBtn").PerformClick();
+                }
+                play.PerformClick();
+                PumpUntil(() => !timer.Enabled);
+                Assert.False(timer.Enabled);
+                Assert.Equal(96, Index(form));
+                AssertButtons(form, true, true, false, false);
+            }
+        }
+
+        [Fact]
+        public void SaveImage()
+        {
+            string first = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string second = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            Settings.Default.lastBrowsePath = first;
+            using (MainFrm form = Open())
+            {
+                AnswerSaveDialog(null, "Save");
+                ClickLink(form, "saveImgLbl");
+                AssertOnePng(first);
+                Assert.Equal(first, Settings.Default.lastBrowsePath);
+
+                AnswerSaveDialog(Path.Combine(second, "chosen.png"), "Save");
+                form.Controls["picBox"].ContextMenuStrip.Items["picBoxCntxtMenuSaveImg"].PerformClick();
+                AssertOnePng(second);
+                Assert.Equal(second, Settings.Default.lastBrowsePath);
+
+                File.Delete(Path.Combine(second, "chosen.png"));
+                AnswerSaveDialog(null, "Save");
+                ClickLink(form, "saveImgLbl");
+                AssertOnePng(second);
+
+                AnswerSaveDialog(Path.Combine(first, "cancelled.png"), "Cancel");
+                ClickLink(form, "saveImgLbl");
+                Assert.Single(Directory.GetFiles(first));
+                Assert.Single(Directory.GetFiles(second));
+                Assert.Equal(second, Settings.Default.lastBrowsePath);
+            }
+            Directory.Delete(first, true);
+            Directory.Delete(second, true);
+        }
+
+        static void AssertOnePng(string folder)
+        {
+            string file = Assert.Single(Directory.GetFiles(folder));
+            byte[] bytes = File.ReadAllBytes(file);
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new[] { bytes[0], bytes[1], bytes[2], bytes[3] });
+        }
+    }
+}
