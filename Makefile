@@ -14,7 +14,7 @@ build:
 
 test: build
 	dotnet build tests
-	LD_LIBRARY_PATH=stubs xvfb-run -a mono $(XUNIT) tests/bin/Debug/net48/KQ6HighResArtPlayer.Tests.dll -parallel none
+	LD_LIBRARY_PATH=$(CURDIR)/stubs xvfb-run -a mono $(XUNIT) tests/bin/Debug/net48/KQ6HighResArtPlayer.Tests.dll -parallel none
 
 run: build
-	LD_LIBRARY_PATH=stubs $(XVFB) mono $(EXE)
+	LD_LIBRARY_PATH=$(CURDIR)/stubs $(XVFB) mono $(EXE)

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using KQ6HighResArtPlayer.Properties;
+using Microsoft.Win32;
 using Xunit;
 
 namespace KQ6HighResArtPlayer.Tests
@@ -213,9 +214,42 @@ namespace KQ6HighResArtPlayer.Tests
 
         static void AssertOnePng(string folder)
         {
-            string file = Assert.Single(Directory.GetFiles(folder));
+            AssertPng(Assert.Single(Directory.GetFiles(folder)));
+        }
+
+        static void AssertPng(string file)
+        {
             byte[] bytes = File.ReadAllBytes(file);
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new[] { bytes[0], bytes[1], bytes[2], bytes[3] });
+        }
+
+        [Fact]
+        public void SetAsWallpaper()
+        {
+            using (MainFrm form = Open())
+            {
+                Btn(form, "nextBtn").PerformClick();
+                // The path that MainFrm builds for the picture at index 1.
+                string file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic0.png";
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                File.Delete(file);
+
+                ((RadioButton)form.Controls["stretchRB"]).PerformClick();
+                ClickLink(form, "imgAsWallpaperLbl");
+                AssertPng(file);
+                AssertWallpaperStyle("2", "0");
+
+                form.Controls["picBox"].ContextMenuStrip.Items["picBoxCntxtMenuSetAsTiledWallpaper"].PerformClick();
+                AssertWallpaperStyle("0", "1");
+            }
+        }
+
+        static void AssertWallpaperStyle(string wallpaperStyle, string tileWallpaper)
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Control Panel\Desktop"))
+            {
+                Assert.Equal(new[] { wallpaperStyle, tileWallpaper }, new[] { key.GetValue("WallpaperStyle"), key.GetValue("TileWallpaper") });
+            }
         }
     }
 }
