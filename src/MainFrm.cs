@@ -77,9 +77,6 @@ namespace KQ6HighResArtPlayer
                 // reset values persist.
                 Properties.Settings.Default.Save();
             }
-
-            // Exit program.
-            Application.Exit();
         }
 
         private void Form_Closed(object sender, FormClosedEventArgs e)
@@ -256,7 +253,7 @@ namespace KQ6HighResArtPlayer
             // them.
             Properties.Settings.Default.Reset();
             reset = true;
-            Application.Exit();
+            Close();
         }
 
         private void PicBoxCntxtMenuSaveImg_Click(object sender, System.EventArgs e)
