@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -250,6 +252,58 @@ namespace KQ6HighResArtPlayer.Tests
             {
                 Assert.Equal(new[] { wallpaperStyle, tileWallpaper }, new[] { key.GetValue("WallpaperStyle"), key.GetValue("TileWallpaper") });
             }
+        }
+
+        [Fact]
+        public void WindowPlace()
+        {
+            Settings.Default.MainFrmLocation = new Point(40, 50);
+            Settings.Default.MainFrmSize = new Size(600, 500);
+            MainFrm form = Open();
+            Assert.Equal(new Point(40, 50), form.Location);
+            Assert.Equal(new Size(600, 500), form.Size);
+
+            form.Location = new Point(70, 80);
+            form.Size = new Size(640, 520);
+            form.Close();
+            Settings.Default.Reload();
+            Assert.Equal(new Point(70, 80), Settings.Default.MainFrmLocation);
+            Assert.Equal(new Size(640, 520), Settings.Default.MainFrmSize);
+        }
+
+        [Fact]
+        public void ClearSettings()
+        {
+            Settings.Default.lastBrowsePath = Path.GetTempPath();
+            Settings.Default.MainFrmLocation = new Point(40, 50);
+            Settings.Default.Save();
+            List<int> running = Process.GetProcesses().Select(process => process.Id).ToList();
+            MainFrm form = Open();
+
+            form.ContextMenuStrip.Items["cntxtMenuClearSettings"].PerformClick();
+            Assert.True(form.IsDisposed);
+            Settings.Default.Reload();
+            Assert.Equal("", Settings.Default.lastBrowsePath);
+            Assert.True(Settings.Default.MainFrmLocation.IsEmpty);
+
+            Process started = null;
+            PumpUntil(() => (started = Started(running)) != null);
+            Assert.NotNull(started);
+            started.Kill();
+        }
+
+        // A new process that runs the program's exe (under Mono its name is mono's).
+        static Process Started(List<int> running)
+        {
+            foreach (Process process in Process.GetProcesses())
+            {
+                string commandLine = "/proc/" + process.Id + "/cmdline";
+                if (!running.Contains(process.Id) && File.Exists(commandLine) && File.ReadAllText(commandLine).Contains("KQ6HighResArtPlayer.exe"))
+                {
+                    return process;
+                }
+            }
+            return null;
         }
     }
 }
