@@ -8,11 +8,14 @@ XVFB = $(if $(DISPLAY),,xvfb-run -a)
 
 .PHONY: build test run
 
-build:
+build: stubs/libuser32.so
 	dotnet build src
-	gcc -shared -fPIC -o stubs/libuser32.so stubs/user32.c
 
-test: build
+stubs/libuser32.so: stubs/user32.c
+	gcc -shared -fPIC -o $@ $<
+
+# Building the tests builds the program too.
+test: stubs/libuser32.so
 	dotnet build tests
 	LD_LIBRARY_PATH=$(CURDIR)/stubs xvfb-run -a mono $(XUNIT) tests/bin/Debug/net48/KQ6HighResArtPlayer.Tests.dll -parallel none
 

@@ -73,8 +73,8 @@ namespace KQ6HighResArtPlayer.Tests
             {
                 foreach (Form dialog in Application.OpenForms)
                 {
-                    Button answer = Find<Button>(dialog, control => control.Text == button);
-                    if (dialog is MainFrm || answer == null)
+                    Button answer = dialog is MainFrm ? null : Find<Button>(dialog, control => control.Text == button);
+                    if (answer == null)
                     {
                         continue;
                     }
