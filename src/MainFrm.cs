@@ -213,10 +213,10 @@ namespace KQ6HighResArtPlayer
                 // Writes only when the image differs from the last one written. Because check is
                 // updated below, the SetAsWallpaper call at the end finds it equal and skips a
                 // second write.
-                picBox.Image.Save(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + (imgIndex - 1).ToString() + ".png");
+                picBox.Image.Save(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png");
             }
             // Set file to path.
-            file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + (imgIndex - 1).ToString() + ".png";
+            file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png";
             // Set check for index comparison.
             check = imgIndex;
             // Get style based on which radio box is checked.
@@ -389,7 +389,7 @@ namespace KQ6HighResArtPlayer
             // Get index of current image.
             imgIndex = imageLst.IndexOf(picBox.Image);
 
-            String fileName = "Pic" + (imgIndex - 1).ToString();
+            String fileName = "Pic" + imgIndex.ToString();
 
             // Display Save File dialog to save image file;
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
@@ -459,11 +459,11 @@ namespace KQ6HighResArtPlayer
             {
                 // Skips rewriting the PNG when the same image is set again, for example when only
                 // the style changes.
-                picBox.Image.Save(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + (imgIndex - 1).ToString() + ".png");
+                picBox.Image.Save(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png");
             }
 
             // Set file to path.
-            file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + (imgIndex - 1).ToString() + ".png";
+            file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png";
             // Set check for index comparison.
             check = imgIndex;
 

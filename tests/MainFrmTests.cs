@@ -232,7 +232,7 @@ namespace KQ6HighResArtPlayer.Tests
             {
                 Btn(form, "nextBtn").PerformClick();
                 // The path that MainFrm builds for the picture at index 1.
-                string file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic0.png";
+                string file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic1.png";
                 Directory.CreateDirectory(Path.GetDirectoryName(file));
                 File.Delete(file);
 
