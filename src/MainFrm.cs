@@ -21,7 +21,7 @@ namespace KQ6HighResArtPlayer
         /// Index of the image last written to the Themes folder. It starts at -1, so the first
         /// wallpaper request always writes the file.
         /// </summary>
-        static int check = -1;
+        static int savedWallpaperIndex = -1;
         static String file = null;
         static bool reset = false;
 
@@ -207,18 +207,18 @@ namespace KQ6HighResArtPlayer
         {
             // Get index of current image.
             imgIndex = imageLst.IndexOf(picBox.Image);
-            // If check does not equal the index, save the image to path and set check for index.
-            if (check != imgIndex)
+            // If savedWallpaperIndex does not equal the index, save the image to path.
+            if (savedWallpaperIndex != imgIndex)
             {
-                // Writes only when the image differs from the last one written. Because check is
-                // updated below, the SetAsWallpaper call at the end finds it equal and skips a
-                // second write.
+                // Writes only when the image differs from the last one written. Because
+                // savedWallpaperIndex is updated below, the SetAsWallpaper call at the end finds it
+                // equal and skips a second write.
                 picBox.Image.Save(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png");
             }
             // Set file to path.
             file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png";
-            // Set check for index comparison.
-            check = imgIndex;
+            // Set savedWallpaperIndex for index comparison.
+            savedWallpaperIndex = imgIndex;
             // Get style based on which radio box is checked.
             int style = 0;
             //Tiled
@@ -454,8 +454,8 @@ namespace KQ6HighResArtPlayer
             // Get index of current image.
             imgIndex = imageLst.IndexOf(picBox.Image);
 
-            // If check does not equal the index, save the image to path and set check for index.
-            if (check != imgIndex)
+            // If savedWallpaperIndex does not equal the index, save the image to path.
+            if (savedWallpaperIndex != imgIndex)
             {
                 // Skips rewriting the PNG when the same image is set again, for example when only
                 // the style changes.
@@ -464,8 +464,8 @@ namespace KQ6HighResArtPlayer
 
             // Set file to path.
             file = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Themes\Pic" + imgIndex.ToString() + ".png";
-            // Set check for index comparison.
-            check = imgIndex;
+            // Set savedWallpaperIndex for index comparison.
+            savedWallpaperIndex = imgIndex;
 
             Uri u = new Uri(file);
             // The cast relies on Wallpaper.Style numbering tiled, centered and stretched as 0, 1
