@@ -220,23 +220,21 @@ namespace KQ6HighResArtPlayer
             // Set savedWallpaperIndex for index comparison.
             savedWallpaperIndex = imgIndex;
             // Get style based on which radio box is checked.
-            int style = 0;
+            Wallpaper.Style style = Wallpaper.Style.Tiled;
             //Tiled
             if (tileRB.Checked == true)
             {
-                // The values 0, 1 and 2 must follow the Wallpaper.Style order that SetAsWallpaper
-                // casts to, the same mapping the context menu handlers use.
-                style = 0;
+                style = Wallpaper.Style.Tiled;
             }
             //Center
             if (centerRB.Checked == true)
             {
-                style = 1;
+                style = Wallpaper.Style.Centered;
             }
             //Stretch
             if (stretchRB.Checked == true)
             {
-                style = 2;
+                style = Wallpaper.Style.Stretched;
             }
             Uri u = new Uri(file);
             SetAsWallpaper(style);
@@ -263,20 +261,17 @@ namespace KQ6HighResArtPlayer
 
         private void PicBoxCntxtMenuSetAsTiledWallpaper_Click(object sender, System.EventArgs e)
         {
-            // Tiled Wallpaper = 0
-            SetAsWallpaper(0);
+            SetAsWallpaper(Wallpaper.Style.Tiled);
         }
 
         private void PicBoxCntxtMenuSetAsCenteredWallpaper_Click(object sender, System.EventArgs e)
         {
-            // Centered Wallpaper = 1
-            SetAsWallpaper(1);
+            SetAsWallpaper(Wallpaper.Style.Centered);
         }
 
         private void PicBoxCntxtMenuSetAsStretchedWallpaper_Click(object sender, System.EventArgs e)
         {
-            // Stretched Wallpaper = 2
-            SetAsWallpaper(2);
+            SetAsWallpaper(Wallpaper.Style.Stretched);
         }
 
         /// <summary>
@@ -449,7 +444,7 @@ namespace KQ6HighResArtPlayer
             picBox.Image.Save(saveFileDialog1.FileName, ImageFormat.Png);
         }
 
-        private void SetAsWallpaper(int stl)
+        private void SetAsWallpaper(Wallpaper.Style style)
         {
             // Get index of current image.
             imgIndex = imageLst.IndexOf(picBox.Image);
@@ -468,10 +463,7 @@ namespace KQ6HighResArtPlayer
             savedWallpaperIndex = imgIndex;
 
             Uri u = new Uri(file);
-            // The cast relies on Wallpaper.Style numbering tiled, centered and stretched as 0, 1
-            // and 2.
-            Wallpaper.Style s = (Wallpaper.Style)(0 + stl);
-            Wallpaper.Set(u, s);
+            Wallpaper.Set(u, style);
         }
 
         /// <summary>

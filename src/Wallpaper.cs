@@ -13,9 +13,6 @@ namespace KQ6HighResArtPlayer
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         static extern int SystemParametersInfo(int uAction, int uParam, string lpvParam, int fuWinIni);
 
-        /// <summary>
-        /// MainFrm casts 0, 1 and 2 to this enum, so the order must stay tiled, centered, stretched.
-        /// </summary>
         public enum Style : int
         {
             Tiled,
