@@ -86,11 +86,10 @@ namespace KQ6HighResArtPlayer
             if (reset)
             {
                 reset = false;
-                String file = Assembly.GetExecutingAssembly().Location;
                 try
                 {
                     // A failed relaunch is ignored so the closing sequence always completes.
-                    Process.Start(file);
+                    Process.Start(Assembly.GetExecutingAssembly().Location);
                 }
                 catch
                 {
@@ -236,7 +235,6 @@ namespace KQ6HighResArtPlayer
             {
                 style = Wallpaper.Style.Stretched;
             }
-            Uri u = new Uri(file);
             SetAsWallpaper(style);
         }
 
@@ -462,8 +460,7 @@ namespace KQ6HighResArtPlayer
             // Set savedWallpaperIndex for index comparison.
             savedWallpaperIndex = imgIndex;
 
-            Uri u = new Uri(file);
-            Wallpaper.Set(u, style);
+            Wallpaper.Set(new Uri(file), style);
         }
 
         /// <summary>
